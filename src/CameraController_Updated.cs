@@ -20,8 +20,6 @@ public class CameraController_Updated : MonoBehaviour
         float aspect = (float)Screen.height / Screen.width;
         // Orthographic size is half the view height, so half levelWidth times height/width fits
         // levelWidth across; 10 on 1080x1920 gives 8.89.
-        float cameraWidth = levelWidth / 2 * aspect;
-
-        camera.orthographicSize = cameraWidth;
+        camera.orthographicSize = levelWidth / 2 * aspect;
     }
 }
